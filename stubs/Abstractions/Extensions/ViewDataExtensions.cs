@@ -1,0 +1,15 @@
+// Stands in for the host's plug-in SDK: a page sets which nav item is active, the nav asks.
+using Microsoft.AspNetCore.Mvc.ViewFeatures;
+
+namespace BTCPayServer.Abstractions.Extensions
+{
+    public static class ViewDataExtensions
+    {
+        private const string ActivePageKey = "ActivePage";
+
+        public static string IsActivePage(this ViewDataDictionary viewData, string page)
+        {
+            return viewData[ActivePageKey] as string == page ? "active" : null;
+        }
+    }
+}
