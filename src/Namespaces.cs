@@ -1,5 +1,4 @@
 // The plug-in's own namespaces that the compiled views import.
-namespace BTCPayServer.Plugins.NIP05 { }
 namespace BTCPayServer.Plugins.NIP05.Views { }
 namespace BTCPayServer.Plugins.NIP05.Services { }
 namespace BTCPayServer.Plugins.NIP05.ViewModels { }
