@@ -1,3 +1,4 @@
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -15,15 +16,20 @@ namespace BTCPayServer.Plugins.NIP05.Tests
         }
 
         [Fact]
-        public async Task SignedInUserInAStoreGetsTheNostrLink()
+        public async Task SignedInUserInAStoreGetsTheNostrLinkToThatStoresPage()
         {
             var client = _factory.CreateClient();
             await client.GetAsync("/login?user=alice");
 
             var page = await client.GetStringAsync("/stores/store1");
 
-            Assert.Contains("<a class=\"nav-link\" id=\"Nav-NIP05\"", page);
+            Assert.Contains("<a class=\"nav-link\" id=\"Nav-NIP05\" href=\"/stores/store1/nostr\">", page);
             Assert.Contains("<span>Nostr</span>", page);
+
+            var target = await client.GetAsync("/stores/store1/nostr");
+
+            Assert.Equal(HttpStatusCode.OK, target.StatusCode);
+            Assert.Contains("<a class=\"nav-link active\" id=\"Nav-NIP05\"", await target.Content.ReadAsStringAsync());
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 // Stands in for the host: loads the plug-in, signs users in, and serves a home page and a store's page.
-using System.Reflection;
 using System.Security.Claims;
 using BTCPayServer.Abstractions.Contracts;
 using BTCPayServer.Abstractions.Models;
@@ -9,11 +8,11 @@ using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Mvc.ApplicationParts;
 
 var builder = WebApplication.CreateBuilder(args);
-var plugin = Assembly.Load("NIP05");
-foreach (var type in plugin.GetTypes().Where(t => t.IsSubclassOf(typeof(BasePlugin)) && !t.IsAbstract))
+// The plug-in, referenced by this project, comes in as an application part with its controllers and compiled views.
+var mvc = builder.Services.AddControllersWithViews();
+foreach (var type in mvc.PartManager.ApplicationParts.OfType<AssemblyPart>().SelectMany(part => part.Types)
+             .Where(type => type.IsSubclassOf(typeof(BasePlugin)) && !type.IsAbstract))
     ((BasePlugin)Activator.CreateInstance(type)).Execute(builder.Services);
-builder.Services.AddControllersWithViews().AddApplicationPart(plugin)
-    .ConfigureApplicationPartManager(manager => manager.ApplicationParts.Add(new CompiledRazorAssemblyPart(plugin)));
 builder.Services.AddHttpContextAccessor();
 builder.Services.AddScoped<IScopeProvider, ScopeProvider>();
 builder.Services.AddScoped<Safe>();

@@ -7,6 +7,12 @@ namespace BTCPayServer.Abstractions.Extensions
     {
         private const string ActivePageKey = "ActivePage";
 
+        public static void SetActivePage(this ViewDataDictionary viewData, string page, string title)
+        {
+            viewData[ActivePageKey] = page;
+            viewData["Title"] = title;
+        }
+
         public static string IsActivePage(this ViewDataDictionary viewData, string page)
         {
             return viewData[ActivePageKey] as string == page ? "active" : null;
